@@ -1,0 +1,9 @@
+public enum GameCirclePopupLocation
+{
+	BOTTOM_LEFT,
+	BOTTOM_CENTER,
+	BOTTOM_RIGHT,
+	TOP_LEFT,
+	TOP_CENTER,
+	TOP_RIGHT
+}
